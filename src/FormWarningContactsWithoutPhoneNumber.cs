@@ -50,12 +50,13 @@ namespace ZenvaRix
             {
                 // Checked turns warnings off; otherwise the setting is written back as on, so each
                 // OK overwrites any earlier choice.
-                ZenvaRixUtils.SaveSingleSetting("WarningOnEmptyPhone", "false");
+                ZenvaRixUtils.SaveSingleSetting("warningonemptyphone", "false");
             }
             else
             {
-                ZenvaRixUtils.SaveSingleSetting("WarningOnEmptyPhone", "true");
+                ZenvaRixUtils.SaveSingleSetting("warningonemptyphone", "true");
             }
+            Globals.ThisAddIn.WarningOnEmptyPhone = !this.checkBox_NeverAgain.Checked;
 
             this.Close();
         }

@@ -238,7 +238,7 @@ namespace ZenvaRix
                            HttpUtility.UrlEncode(textMessage));
                 }
                 UTF8Encoding encoding = new UTF8Encoding();
-                WebRequest request = WebRequest.Create("https://api.sms-gateway.example/script/GlobalSendSMS.aspx");
+                WebRequest request = WebRequest.Create(Properties.Settings.Default.SMSGatewayURL);
                 request.Method = "POST";
                 request.ContentType = "application/x-www-form-urlencoded";
                 byte[] bytes = encoding.GetBytes(postData);

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static ZenvaRix.Tests.AddInHost;
+
+namespace ZenvaRix.Tests
+{
+    public class RecipientTests
+    {
+        readonly AddInHost host = AddInHost.Instance;
+
+        public RecipientTests() { Clear(host); }
+
+        public static void Clear(AddInHost host)
+        {
+            host.Run(() => { Call(host.SideBar, "ClearTreeviewRecipientList"); Field<System.Collections.IList>(host.SideBar, "globalRecipientList").Clear(); });
+        }
+
+        /// <summary>Types the text into the To box and leaves it; returns the dialogs and messages shown.</summary>
+        public static List<string> Type(AddInHost host, string text, Action<Form> onDialog = null)
+        {
+            return host.Dialogs(() =>
+            {
+                Control<TextBox>(host.SideBar, "textBoxNumber").Text = text;
+                Call(host.SideBar, "textBoxNumber_Leave", null, EventArgs.Empty);
+            }, onDialog);
+        }
+
+        public static string[] Tree(AddInHost host, TreeNodeCollection nodes = null)
+        {
+            return (nodes ?? Control<TreeView>(host.SideBar, "tv_RecipientList").Nodes).Cast<TreeNode>().Select(n => n.Text).ToArray();
+        }
+
+        [Fact]
+        public void TypedNumbersContactsAndListsBecomeRecipients()
+        {
+            var names = Field<AutoCompleteStringCollection>(host.SideBar, "contactDataCollection").Cast<string>().ToList();
+            Assert.Contains("Anna Berg (+4520304050)", names);
+            Assert.Contains("Finn Mo (+4722334455)", names);
+            Assert.Contains("Carl Eng (+4511111111)", names);
+            Assert.Contains("Hans Is (33445566)", names);
+            Assert.Contains("Board (List)", names);
+            Assert.DoesNotContain(names, n => n.StartsWith("Eva Lund"));
+
+            Assert.Empty(Type(host, "12345678;anna berg (+4520304050);Board (List)"));
+            Assert.Equal(new[] { "12345678", "Anna Berg (+4520304050)", "Board (List)" }, Tree(host));
+            TreeNode board = Control<TreeView>(host.SideBar, "tv_RecipientList").Nodes[2];
+            Assert.Equal(new[] { "Bo Dahl (12345678)", "Clara Holm (+4531323334)" }, Tree(host, board.Nodes));
+        }
+
+        [Fact]
+        public void TheSelectedRecipientIsRemoved()
+        {
+            Type(host, "12345678;Finn Mo (+4722334455)");
+            TreeView tree = Control<TreeView>(host.SideBar, "tv_RecipientList");
+            host.Run(() => { tree.SelectedNode = tree.Nodes[1]; Call(host.SideBar, "pictureBox_RemoveRecipient_Click", null, EventArgs.Empty); });
+            Assert.Equal(new[] { "12345678" }, Tree(host));
+            host.Run(() => { tree.SelectedNode = tree.Nodes[0]; Call(host.SideBar, "pictureBox_RemoveRecipient_Click", null, EventArgs.Empty); });
+            Assert.Empty(Tree(host));
+        }
+
+        [Fact]
+        public void TextThatIsNeitherANumberNorAContactIsRefused()
+        {
+            Assert.Equal(new[] { Resources.strings.ErrorMessageWrongPhonenumberFormat }, Type(host, "Nobody Known"));
+            Assert.Empty(Tree(host));
+        }
+
+        [Fact]
+        public void RefreshReadsTheContactsAgain()
+        {
+            int before = Field<AutoCompleteStringCollection>(host.SideBar, "contactDataCollection").Count;
+            host.Run(() => Call(host.SideBar, "pictureBox_RefreshContactList_Click", null, EventArgs.Empty));
+            Assert.True(Field<AutoCompleteStringCollection>(host.SideBar, "contactDataCollection").Count > before);
+            Assert.Empty(Type(host, "Hans Is (33445566)"));
+        }
+    }
+}
