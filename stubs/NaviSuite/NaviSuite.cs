@@ -20,7 +20,6 @@ namespace Guifreaks.Navisuite
         {
             if (container != null) container.Add(this);
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
-            Padding = new Padding(0, HeaderHeight, 0, 0);
         }
 
         public NaviLayoutStyle LayoutStyle { get; set; }
@@ -29,7 +28,7 @@ namespace Guifreaks.Navisuite
         public NaviBand ActiveBand
         {
             get { return activeBand; }
-            set { activeBand = value; Invalidate(); }
+            set { activeBand = value; PerformLayout(); Invalidate(); }
         }
 
         public bool Collapsed
@@ -43,10 +42,10 @@ namespace Guifreaks.Navisuite
             }
         }
 
-        protected override void OnControlAdded(ControlEventArgs e)
+        protected override void OnLayout(LayoutEventArgs e)
         {
-            base.OnControlAdded(e);
-            e.Control.Dock = DockStyle.Fill;
+            base.OnLayout(e);
+            if (activeBand != null) activeBand.SetBounds(0, HeaderHeight, Width, Math.Max(0, Height - HeaderHeight));
         }
 
         protected override void OnMouseClick(MouseEventArgs e)

@@ -24,6 +24,13 @@ namespace OutlookHost
                 return 2;
             }
             Environment.SetEnvironmentVariable("OUTLOOK_MAILBOX", Path.GetFullPath(args[1]));
+            // Like the VSTO runtime, resolve the add-in's own dependencies from its folder.
+            string addInDir = Path.GetDirectoryName(Path.GetFullPath(args[0]));
+            AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
+            {
+                string dll = Path.Combine(addInDir, new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(dll) ? Assembly.LoadFrom(dll) : null;
+            };
             Assembly addIn = Assembly.LoadFrom(Path.GetFullPath(args[0]));
             Type startup = addIn.GetTypes().First(t => t.IsDefined(typeof(StartupObjectAttribute), false));
             Application.EnableVisualStyles();
