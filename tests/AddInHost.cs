@@ -109,6 +109,7 @@ namespace ZenvaRix.Tests
         {
             List<string> seen = new List<string>();
             HashSet<Form> handled = new HashSet<Form>();
+            int waited = 0;
             Run(() =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -122,10 +123,10 @@ namespace ZenvaRix.Tests
                             seen.Add(Field<string>(form, "msgbox_text"));
                             form.Close();
                         }
+                        else if (Form.ActiveForm != form && waited++ < 30) continue; // until the window manager activates it
                         else if (handled.Add(form))
                         {
                             seen.Add(form.GetType().Name);
-                            Call(form, "OnActivated", EventArgs.Empty); // as a window manager activates it
                             if (onDialog != null) onDialog(form); else form.Close();
                         }
                         else form.Close();
