@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 using static ZenvaRix.Tests.AddInHost;
 
@@ -71,10 +72,13 @@ namespace ZenvaRix.Tests
         [Fact]
         public void RefreshReadsTheContactsAgain()
         {
-            int before = Field<AutoCompleteStringCollection>(host.SideBar, "contactDataCollection").Count;
+            XDocument mailbox = XDocument.Load(host.Mailbox);
+            mailbox.Descendants("Folder").Single(f => (string)f.Attribute("entryId") == "F-CUST").Add(new XElement("Contact", new XAttribute("entryId", "C-9"), new XAttribute("firstName", "Ida"), new XAttribute("lastName", "Juul"), new XAttribute("mobile", "44 55 66 77")));
+            mailbox.Save(host.Mailbox);
+            Assert.Equal(new[] { Resources.strings.ErrorMessageWrongPhonenumberFormat }, Type(host, "Ida Juul (44556677)"));
             host.Run(() => Call(host.SideBar, "pictureBox_RefreshContactList_Click", null, EventArgs.Empty));
-            Assert.True(Field<AutoCompleteStringCollection>(host.SideBar, "contactDataCollection").Count > before);
-            Assert.Empty(Type(host, "Hans Is (33445566)"));
+            Assert.Empty(Type(host, "Ida Juul (44556677)"));
+            Assert.Equal(new[] { "Ida Juul (44556677)" }, Tree(host));
         }
     }
 }
