@@ -12,7 +12,6 @@ using System.Xml.Linq;
 using Microsoft.Office.Tools.Outlook;
 using Xunit;
 using Xunit.Abstractions;
-using Xunit.Sdk;
 using Office = Microsoft.Office.Core;
 using Outlook = Microsoft.Office.Interop.Outlook;
 
