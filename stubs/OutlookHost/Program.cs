@@ -34,6 +34,8 @@ namespace OutlookHost
             Assembly addIn = Assembly.LoadFrom(Path.GetFullPath(args[0]));
             Type startup = addIn.GetTypes().First(t => t.IsDefined(typeof(StartupObjectAttribute), false));
             Application.EnableVisualStyles();
+            // As Outlook does, report an exception that leaves an add-in's event handler and go on.
+            Application.ThreadException += (s, e) => Console.Error.WriteLine("OutlookHost: add-in event handler failed: " + e.Exception);
             Application.Run(new HostForm(startup));
             return 0;
         }
