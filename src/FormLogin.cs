@@ -48,7 +48,9 @@ namespace ZenvaRix
         private void button_Ok_Click(object sender, EventArgs e)
         {
             string folderKey = ((FolderComboItem)comboBox_ArchiveFolder.SelectedItem).Key;
-            ZenvaRixUtils.SaveSetting(textBox_UserName.Text, textBox_Password.Text, textBox_CountryCode.Text, folderKey, Globals.ThisAddIn.DefaultSenderID, checkBox_ShowSideBar.Checked, checkBox_WarnEmptyPhone.Checked);
+            ZenvaRixUtils.SaveSetting(textBox_UserName.Text, textBox_Password.Text, textBox_CountryCode.Text, "", Globals.ThisAddIn.DefaultSenderID, checkBox_ShowSideBar.Checked, checkBox_WarnEmptyPhone.Checked);
+            // The archive folder is set directly, so "(none)" clears it.
+            ZenvaRixUtils.SaveSingleSetting("saveLocation", folderKey);
             ZenvaRixUtils.ReadSetting();
             if (Globals.ThisAddIn.taskPanelUserControl != null)
             {

@@ -47,8 +47,26 @@ namespace ZenvaRix
                     loginForm.ShowDialog();
                 }
 
+                //Set MessageDialog up for use later
+                ZenvaRixUtils.WriteLog("Starting the configuration of the Message Dialog.");
+                if (ZenvaRixUtils.IsWhiteLabel())
+                {
+                    messageHeader = ZenvaRixUtils.ReadWhiteLabelProperty("MessageDialogHeader", false);
+                } else {
+                    messageHeader = "ZenvaRix Plugin for Outlook";
+                }
+
                 com.zenvarix.api.ZenvaRix_SOAP_Service soapService = new com.zenvarix.api.ZenvaRix_SOAP_Service();
-                int responseCode = soapService.ValidateUser(AccountName, AccountPassword).ResponseCode;
+                int responseCode = 0;
+                try
+                {
+                    responseCode = soapService.ValidateUser(AccountName, AccountPassword).ResponseCode;
+                }
+                catch (Exception ex)
+                {
+                    // Unreachable (offline): the start-up goes on, and the side bar reports a service it cannot reach.
+                    ZenvaRixUtils.WriteLog("ZenvaRix Outlook Add-In could not validate the user: " + ex.Message);
+                }
 
                 if (responseCode > 0)
                 {
@@ -72,15 +90,6 @@ namespace ZenvaRix
                 myCustomTaskPane.DockPosition = Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionRight;
                 myCustomTaskPane.VisibleChanged += new EventHandler(taskPaneValue_VisibleChanged);
                 ZenvaRixUtils.WriteLog("The TaskPane has been configured.");
-
-                //Set MessageDialog up for use later
-                ZenvaRixUtils.WriteLog("Starting the configuration of the Message Dialog.");
-                if (ZenvaRixUtils.IsWhiteLabel())
-                {
-                    messageHeader = ZenvaRixUtils.ReadWhiteLabelProperty("MessageDialogHeader", false);
-                } else {
-                    messageHeader = "ZenvaRix Plugin for Outlook";
-                }
 
                 ZenvaRixUtils.WriteLog("Starting a thread to get the folderlist.");
                 var getFolderThread = new System.Threading.Thread(() =>

@@ -359,9 +359,9 @@ namespace ZenvaRix
                     }
                     if (!found)
                     {
-                        // An unmatched token that passes IsDigitsOnly is kept as a bare number
-                        // with an empty DisplayName.
-                        if (ZenvaRixUtils.IsDigitsOnly(recipent))
+                        // An unmatched token that passes IsDigitsOnly, after a leading "+", is kept
+                        // as a bare number with an empty DisplayName.
+                        if (ZenvaRixUtils.IsDigitsOnly(recipent.StartsWith("+") ? recipent.Substring(1) : recipent))
                         {
                             globalRecipientList.Add(new recipient { DisplayName = "", Phonenumber = recipent, EntryID = "" });
                         }
@@ -400,9 +400,6 @@ namespace ZenvaRix
                 textBoxNumber_Leave(sender, e);
                 e.Handled = true;
                 this.textBoxText.Focus();
-                // Enter or Tab also empties the message body, including any text loaded from a
-                // template.
-                this.textBoxText.Clear();
                 this.textBoxText.Select(0, 0);
             }
         }
@@ -511,8 +508,6 @@ namespace ZenvaRix
             catch(Exception ex)
             {
                 ZenvaRixUtils.WriteLog("Exception when trying to open link from UserControlBar. " + ex.Message);
-                // The exception is rethrown after logging, so it leaves this event handler.
-                throw;
             }
         }
         private void comboBoxSenderID_SelectedIndexChanged(object sender, EventArgs e)
@@ -549,6 +544,8 @@ namespace ZenvaRix
         {
             try
             {
+                // A refresh reads every source again from the start.
+                selectableRecipients.Clear();
                 // Redemption stores and address books are read only after the session has logged
                 // on.
                 if (!Globals.ThisAddIn.session.LoggedOn)
@@ -597,12 +594,12 @@ namespace ZenvaRix
                 try
                 {
                     Outlook.Items contactFolderItems = Globals.ThisAddIn.Application.Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderContacts).Items;
-                    // foreach casts each item to ContactItem. An item of another type fails that
-                    // cast outside the inner try, which ends the loop through the outer catch.
-                    foreach (Outlook.ContactItem contactItem in contactFolderItems)
+                    // An item of another type fails the cast inside the inner try and is skipped.
+                    foreach (object item in contactFolderItems)
                     {
                         try
                         {
+                            Outlook.ContactItem contactItem = (Outlook.ContactItem)item;
                             selectableRecipients.Add(new recipient { DisplayName = contactItem.FullName, Phonenumber = ZenvaRixUtils.RemoveCharsFromPhoneNumber(contactItem.MobileTelephoneNumber), EntryID = contactItem.EntryID });
                         }
                         catch (Exception)
@@ -615,10 +612,9 @@ namespace ZenvaRix
                     ZenvaRixUtils.WriteLog("GetSelectableRecipients reading FolderContact exception:" + ex.Message);
                 }
                 ZenvaRixUtils.WriteLog("GetSelectableRecipients is ready to clean doublets.");
-                // Only entries whose fields all match are collapsed here. selectableRecipients is
-                // not cleared before a refresh, and every list entry gets a new member List each
-                // time it is read, so list entries never compare equal. A contact that was read
-                // under two different display names also stays twice.
+                // Only entries whose fields all match are collapsed here. Every list entry gets a
+                // new member List each time it is read, so list entries never compare equal. A
+                // contact that was read under two different display names also stays twice.
                 selectableRecipients = selectableRecipients.Distinct().ToList();
                 ZenvaRixUtils.WriteLog("GetSelectableRecipients is ready to add all addressentries to autocomplete.");
                 addSelectableRecipientsTocontactDataCollection();
@@ -743,9 +739,6 @@ namespace ZenvaRix
                         newRecipient.recipientList = new List<recipient>();
                         ProcessAddressEntries(member.Members, ref newRecipient.recipientList);
                         _recipientList.Add(newRecipient);
-                        // After the first entry that has Members, the loop stops, so any later
-                        // entries in this collection are not read.
-                        break;
                     }
 
                 }
@@ -757,12 +750,12 @@ namespace ZenvaRix
         }
         private void addSelectableRecipientsTocontactDataCollection()
         {
+            contactDataCollection.Clear();
             foreach (recipient rec in selectableRecipients)
             {
                 string displayName = "";
                 // Entries that are neither lists nor carry a number give an empty text and are
-                // left out of autocomplete. The collection is never cleared, so a refresh appends
-                // to it.
+                // left out of autocomplete. The collection is rebuilt on each refresh.
                 if (rec.Phonenumber == ZenvaRix.Resources.strings.CaptionList)
                 {
                     displayName = string.Format("{0} ({1})", rec.DisplayName, ZenvaRix.Resources.strings.CaptionList);
@@ -779,6 +772,22 @@ namespace ZenvaRix
         }
         private void DeleteRecipientFromList(List<recipient> _recipientList, string recipientDisplayNameToDelete)
         {
+            // A chosen list shares its members with the selectable entry it came from, so each
+            // member list is copied first (once for equal entries) and the selectable one stays whole.
+            Dictionary<List<recipient>, List<recipient>> copies = new Dictionary<List<recipient>, List<recipient>>();
+            for (int i = 0; i < _recipientList.Count; i++)
+            {
+                recipient chosen = _recipientList[i];
+                if (chosen.recipientList != null)
+                {
+                    if (!copies.ContainsKey(chosen.recipientList))
+                    {
+                        copies.Add(chosen.recipientList, new List<recipient>(chosen.recipientList));
+                    }
+                    chosen.recipientList = copies[chosen.recipientList];
+                    _recipientList[i] = chosen;
+                }
+            }
             // Enumerable.Reverse buffers a copy of the list first, so removing from _recipientList
             // inside this loop does not break the enumeration.
             foreach (recipient _recipient in _recipientList.Reverse<recipient>())

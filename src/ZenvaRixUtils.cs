@@ -121,8 +121,8 @@ namespace ZenvaRix
     }
 
     /// <summary>
-    /// Rebuilds the file and then fills it, so saveLocation and defaultsenderid end up empty
-    /// whenever "" is passed for them.
+    /// Rebuilds the file and then fills it; "" for folderid keeps the add-in's stored saveLocation,
+    /// and defaultsenderid ends up empty whenever "" is passed for it.
     /// </summary>
     public static bool SaveSetting(string username, string password, string countrycode, string folderid, string defaultsenderid, bool pluginisvisible, bool warningonemptyphone) {
       try
@@ -166,7 +166,10 @@ namespace ZenvaRix
             if (node != null) {
               node.InnerText = warningonemptyphone.ToString();
             }
-            // Folderid can only be updated by a set button directly; it should not be happening during a SaveSetting-call
+            // Folderid can only be updated by a set button directly; during a SaveSetting-call "" keeps the stored one
+            if (folderid == "") {
+              folderid = Globals.ThisAddIn.saveLocation;
+            }
             if (folderid != "") {
               node = xmldoc.SelectSingleNode("/UserProfile/saveLocation");
               if (node != null) {
@@ -224,7 +227,7 @@ namespace ZenvaRix
     }
     /// <summary>
     /// Load sits outside the try, so a missing or broken settings file throws to the caller; save
-    /// errors after that are swallowed.
+    /// errors after that are shown in an error box.
     /// </summary>
     public static void SaveDefaultSenderID(string DefaultSenderID) {
       XmlDocument xmldoc = new XmlDocument();
@@ -239,6 +242,7 @@ namespace ZenvaRix
         Globals.ThisAddIn.DefaultSenderID = DefaultSenderID;
       }
       catch (System.Exception ex) {
+        MessageBox.Show("Failed to Write Setting" + ex.Message, Globals.ThisAddIn.messageHeader, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
 
     }

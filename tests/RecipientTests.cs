@@ -42,6 +42,7 @@ namespace ZenvaRix.Tests
             Assert.Contains("Finn Mo (+4722334455)", names);
             Assert.Contains("Carl Eng (+4511111111)", names);
             Assert.Contains("Hans Is (33445566)", names);
+            Assert.Contains("Tove Ulv (+4544444444)", names); // after a list in the address book
             Assert.Contains("Board (List)", names);
             Assert.DoesNotContain(names, n => n.StartsWith("Eva Lund"));
 
@@ -49,6 +50,18 @@ namespace ZenvaRix.Tests
             Assert.Equal(new[] { "12345678", "Anna Berg (+4520304050)", "Board (List)" }, Tree(host));
             TreeNode board = Control<TreeView>(host.SideBar, "tv_RecipientList").Nodes[2];
             Assert.Equal(new[] { "Bo Dahl (12345678)", "Clara Holm (+4531323334)" }, Tree(host, board.Nodes));
+
+            // Enter adds what is typed, a leading "+" included, and keeps the message.
+            TextBox message = Control<TextBox>(host.SideBar, "textBoxText");
+            Assert.Empty(host.Dialogs(() =>
+            {
+                message.Text = "Hello";
+                Control<TextBox>(host.SideBar, "textBoxNumber").Text = "+4533333333";
+                Call(host.SideBar, "textBoxNumber_KeyDown", null, new KeyEventArgs(Keys.Return));
+            }));
+            Assert.Equal("Hello", message.Text);
+            Assert.Equal("+4533333333", Tree(host).Last());
+            host.Run(() => message.Text = "");
         }
 
         [Fact]
@@ -60,6 +73,14 @@ namespace ZenvaRix.Tests
             Assert.Equal(new[] { "12345678" }, Tree(host));
             host.Run(() => { tree.SelectedNode = tree.Nodes[0]; Call(host.SideBar, "pictureBox_RemoveRecipient_Click", null, EventArgs.Empty); });
             Assert.Empty(Tree(host));
+
+            // A member removed from a chosen list is still in that list when it is chosen again.
+            Type(host, "Board (List)");
+            host.Run(() => { tree.SelectedNode = tree.Nodes[0].Nodes[1]; Call(host.SideBar, "pictureBox_RemoveRecipient_Click", null, EventArgs.Empty); });
+            Assert.Equal(new[] { "Bo Dahl (12345678)" }, Tree(host, tree.Nodes[0].Nodes));
+            Clear(host);
+            Type(host, "Board (List)");
+            Assert.Equal(new[] { "Bo Dahl (12345678)", "Clara Holm (+4531323334)" }, Tree(host, tree.Nodes[0].Nodes));
         }
 
         [Fact]

@@ -36,11 +36,19 @@ namespace ZenvaRix.Tests
                 Assert.Equal("F-2026", host.AddIn.saveLocation);
                 Assert.False(host.AddIn.WarningOnEmptyPhone);
                 Assert.Equal(3, Control<ComboBox>(host.SideBar, "comboBoxSenderID").Items.Count);
+                // "(none)" clears the folder again.
+                host.Dialogs(() => host.Ribbon.SetupOnAction(null), form =>
+                {
+                    Control<ComboBox>(form, "comboBox_ArchiveFolder").SelectedIndex = 0;
+                    Control<Button>(form, "button_Ok").PerformClick();
+                });
+                Assert.Equal("", host.Setting("saveLocation"));
             }
             finally
             {
                 host.EditAccount(a => a.Elements("SenderID").Where(e => e.Value == "Acme").Remove());
                 host.Run(host.SideBar.FillSenderIDInCombo);
+                host.AddIn.saveLocation = "";
                 ZenvaRixUtils.SaveSetting("demo", "demo123", "DK (45)", "", sender, true, true);
                 host.Run(ZenvaRixUtils.ReadSetting);
             }
@@ -65,10 +73,13 @@ namespace ZenvaRix.Tests
             string before = File.ReadAllText(ZenvaRixUtils.path);
             try
             {
-                // Empty folder and sender ID stay empty; the flags are written as True/False and read back.
+                // An empty folder keeps the stored one, an empty sender ID stays empty; the flags are written
+                // as True/False and read back.
+                Assert.True(ZenvaRixUtils.SaveSetting("demo", "demo123", "45", "F-SMS", "", true, true));
+                host.Run(ZenvaRixUtils.ReadSetting);
                 Assert.True(ZenvaRixUtils.SaveSetting(" demo ", "demo123", "45", "", "", false, false));
                 Assert.Equal("demo", host.Setting("username"));
-                Assert.Equal("", host.Setting("saveLocation"));
+                Assert.Equal("F-SMS", host.Setting("saveLocation"));
                 Assert.Equal("", host.Setting("defaultsenderid"));
                 host.Run(ZenvaRixUtils.ReadSetting);
                 Assert.False(host.AddIn.AddInIsVisible);
