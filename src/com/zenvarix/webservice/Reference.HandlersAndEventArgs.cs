@@ -277,7 +277,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetPushMessagesCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -285,7 +285,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetRecipientCountOfMessagesSentCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -293,7 +293,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetRecipientsAndSentMessagesCountCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -301,7 +301,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetReportMessagesCountCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -309,7 +309,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetSettingDblCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -317,7 +317,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetSettingDetailsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -325,7 +325,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetSettingStrCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -333,7 +333,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetShowSendMessageOptionsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -341,7 +341,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetStandardMessagesCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -357,7 +357,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetStatusByMessageIDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -365,7 +365,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetStatusByPhonenumberAndMessageTextCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -373,7 +373,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetSubscriberPageStyleCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -381,7 +381,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetTestCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -389,7 +389,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetTotalMixMessagesCountCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -397,7 +397,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetUnPayedOrdersCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -405,7 +405,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetUserBalanceHistoryCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -421,7 +421,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetUserIdByEmailaddressCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -429,7 +429,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetUserIdByGroupIdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -437,7 +437,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetUserIdByLoginCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -445,7 +445,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetUserIdByPhonenumberCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -453,7 +453,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetUserIdBySenderIdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -461,7 +461,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal GetUsersByGroupCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -485,7 +485,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal ImportAddressBookItemCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -493,7 +493,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal IsTrueCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -501,7 +501,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal KeepAliveCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -509,7 +509,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal MarkCardTransactionAsSuccessfullClearedCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -525,7 +525,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal ResetPasswordForUserCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -533,7 +533,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal ResetPasswordFromUserIdAndEmailAddressCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -549,7 +549,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal SendESMSCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -557,7 +557,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal SendtxtOwlCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -573,7 +573,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal SubmitBonusCodeCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -581,7 +581,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal TestWebServicePingCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
@@ -589,7 +589,7 @@ namespace ZenvaRix.com.zenvarix.webservice
     {
         private object[] results;
         internal UpdateCreditCardCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
-        public object Result { get { this.RaiseExceptionIfNecessary(); return ((object)(this.results[0])); } }
+        public object Result { get { this.RaiseExceptionIfNecessary(); return this.results[0]; } }
     }
 
     [GeneratedCode("System.Web.Services", "4.6.1038.0"), DebuggerStepThrough, DesignerCategory("code")]
