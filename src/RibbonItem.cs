@@ -48,8 +48,8 @@ namespace ZenvaRix {
             return ZenvaRix.Properties.Resources.Settings16x16;
         }
         public void SetupOnAction(Office.IRibbonControl control) {
-            FormLogin figt = new FormLogin();
-            figt.ShowDialog();
+            FormLogin loginForm = new FormLogin();
+            loginForm.ShowDialog();
         }
         public Bitmap GetImageHelp(Office.IRibbonControl control) {
             return ZenvaRix.Properties.Resources.Help16x16;

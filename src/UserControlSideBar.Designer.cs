@@ -493,7 +493,7 @@ namespace ZenvaRix
             // 
             this.timerShowHide.Enabled = true;
             this.timerShowHide.Interval = 500;
-            this.timerShowHide.Tick += new System.EventHandler(this.timerSHowHide_Tick);
+            this.timerShowHide.Tick += new System.EventHandler(this.timerShowHide_Tick);
             // 
             // UserControlSideBar
             // 

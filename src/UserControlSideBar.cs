@@ -957,7 +957,7 @@ namespace ZenvaRix
         /// The timer polls every 500 ms. show records the last state applied, so each collapse or
         /// expand resizes the task pane only once.
         /// </summary>
-        private void timerSHowHide_Tick(object sender, EventArgs e)
+        private void timerShowHide_Tick(object sender, EventArgs e)
         {
             if (naviBar1.Collapsed && show)//Sidebaren er skiftet til collapsed=> vis stribe til højre
             {

@@ -22,10 +22,10 @@ namespace ZenvaRix
     /// order; if GetAssemblyPath throws, the whole class fails to initialise.
     /// </summary>
     private static string assemblyLocation = GetAssemblyPath();
-    static String finalPath = Path.Combine(Location, "ZenvaRix");
-    public static string path = Path.Combine(finalPath, "ZenvaRix.xml");
+    static String settingsFolder = Path.Combine(Location, "ZenvaRix");
+    public static string settingsPath = Path.Combine(settingsFolder, "ZenvaRix.xml");
     public static string whiteLabelConfigPath = Path.Combine(assemblyLocation, "WhiteLabel.xml");
-    public static string logpath = Path.Combine(finalPath, "log.txt");
+    public static string logpath = Path.Combine(settingsFolder, "log.txt");
     public static bool readingFoldersRightNow = false;
     private static List<Folder> AllOutlookFolders = new List<Folder>();
     public static int maxNumberOfFoldersInList = 2500;
@@ -39,18 +39,18 @@ namespace ZenvaRix
     public static void CreateSetting() {
       try
       {
-        if (!Directory.Exists(finalPath))
+        if (!Directory.Exists(settingsFolder))
         {
-          Directory.CreateDirectory(finalPath);
+          Directory.CreateDirectory(settingsFolder);
         }
-        FileInfo fileinfo = new FileInfo(path);
+        FileInfo fileinfo = new FileInfo(settingsPath);
         //Delete file if exists
         if (fileinfo.Exists) {
           fileinfo.Delete();
         }
 
         //Create a new file
-        using (XmlWriter writer = XmlWriter.Create(path)) {
+        using (XmlWriter writer = XmlWriter.Create(settingsPath)) {
           writer.WriteStartDocument();
           writer.WriteStartElement("UserProfile");
           writer.WriteElementString("username", "");
@@ -77,14 +77,14 @@ namespace ZenvaRix
     public static void ReadSetting() {
       try
       {
-        if (!Directory.Exists(finalPath))
+        if (!Directory.Exists(settingsFolder))
         {
-          Directory.CreateDirectory(finalPath);
+          Directory.CreateDirectory(settingsFolder);
         }
-        if (new FileInfo(path).Exists) {
+        if (new FileInfo(settingsPath).Exists) {
           XmlDocument xmldoc = new XmlDocument();
           xmldoc.XmlResolver = null;
-          xmldoc.Load(path);
+          xmldoc.Load(settingsPath);
           // username and password must exist; a file without them throws here and lands in the
           // error box, skipping every later setting.
           Globals.ThisAddIn.AccountName = xmldoc.SelectSingleNode("/UserProfile/username").InnerText;
@@ -128,7 +128,7 @@ namespace ZenvaRix
       try
       {
           //Create new storage file
-          FileInfo fileinfo = new FileInfo(path);
+          FileInfo fileinfo = new FileInfo(settingsPath);
           //Delete file if exists
           if (fileinfo.Exists)
           {
@@ -140,7 +140,7 @@ namespace ZenvaRix
 
           XmlDocument xmldoc = new XmlDocument();
           xmldoc.XmlResolver = null;
-          xmldoc.Load(path);
+          xmldoc.Load(settingsPath);
 
           try {
             // Update credentials
@@ -183,7 +183,7 @@ namespace ZenvaRix
                 node.InnerText = defaultsenderid.Trim();
               }
             }
-            xmldoc.Save(path);
+            xmldoc.Save(settingsPath);
 
             return true;
           }
@@ -207,14 +207,14 @@ namespace ZenvaRix
       try {
         XmlDocument xmldoc = new XmlDocument();
         xmldoc.XmlResolver = null;
-        xmldoc.Load(path);
+        xmldoc.Load(settingsPath);
         try {
           XmlNode node = xmldoc.SelectSingleNode("/UserProfile/" + settingname);
           if (node != null) {
             node.InnerText = value.Trim();
           }
           node = xmldoc.SelectSingleNode("/UserProfile/" + settingname);
-          xmldoc.Save(path);
+          xmldoc.Save(settingsPath);
           return true;
         }
         catch (System.Exception ex) {
@@ -232,13 +232,13 @@ namespace ZenvaRix
     public static void SaveDefaultSenderID(string DefaultSenderID) {
       XmlDocument xmldoc = new XmlDocument();
       xmldoc.XmlResolver = null;
-      xmldoc.Load(path);
+      xmldoc.Load(settingsPath);
       try {
         XmlNode node = xmldoc.SelectSingleNode("/UserProfile/defaultsenderid");
         if (node != null) {
           node.InnerText = DefaultSenderID.Trim();
         }
-        xmldoc.Save(path);
+        xmldoc.Save(settingsPath);
         Globals.ThisAddIn.DefaultSenderID = DefaultSenderID;
       }
       catch (System.Exception ex) {

@@ -158,7 +158,7 @@ namespace ZenvaRix.Tests
 
         public string Setting(string name)
         {
-            return XDocument.Load(ZenvaRixUtils.path).Root.Element(name).Value;
+            return XDocument.Load(ZenvaRixUtils.settingsPath).Root.Element(name).Value;
         }
 
         public void EditAccount(Action<XElement> edit)

@@ -57,20 +57,20 @@ namespace ZenvaRix.Tests
         [Fact]
         public void CancelChangesNothing()
         {
-            string before = File.ReadAllText(ZenvaRixUtils.path);
+            string before = File.ReadAllText(ZenvaRixUtils.settingsPath);
             host.Dialogs(() => host.Ribbon.SetupOnAction(null), form =>
             {
                 Control<TextBox>(form, "textBox_UserName").Text = "someone";
                 Control<Button>(form, "button_Cancel").PerformClick();
             });
-            Assert.Equal(before, File.ReadAllText(ZenvaRixUtils.path));
+            Assert.Equal(before, File.ReadAllText(ZenvaRixUtils.settingsPath));
             Assert.Equal("demo", host.AddIn.AccountName);
         }
 
         [Fact]
         public void SettingsFileRules()
         {
-            string before = File.ReadAllText(ZenvaRixUtils.path);
+            string before = File.ReadAllText(ZenvaRixUtils.settingsPath);
             try
             {
                 // An empty folder keeps the stored one, an empty sender ID stays empty; the flags are written
@@ -84,21 +84,21 @@ namespace ZenvaRix.Tests
                 host.Run(ZenvaRixUtils.ReadSetting);
                 Assert.False(host.AddIn.AddInIsVisible);
                 // Missing flag nodes read as true.
-                File.WriteAllText(ZenvaRixUtils.path, "<UserProfile><username>demo</username><password>demo123</password></UserProfile>");
+                File.WriteAllText(ZenvaRixUtils.settingsPath, "<UserProfile><username>demo</username><password>demo123</password></UserProfile>");
                 host.Run(ZenvaRixUtils.ReadSetting);
                 Assert.True(host.AddIn.AddInIsVisible);
                 Assert.True(host.AddIn.WarningOnEmptyPhone);
                 // A file without credentials is an error the user is told of.
-                File.WriteAllText(ZenvaRixUtils.path, "<UserProfile><countrycode>45</countrycode></UserProfile>");
+                File.WriteAllText(ZenvaRixUtils.settingsPath, "<UserProfile><countrycode>45</countrycode></UserProfile>");
                 var shown = host.Dialogs(ZenvaRixUtils.ReadSetting);
                 Assert.StartsWith("Failed to Read Setting", Assert.Single(shown));
                 // A single setting needs the file.
-                File.Delete(ZenvaRixUtils.path);
+                File.Delete(ZenvaRixUtils.settingsPath);
                 Assert.False(ZenvaRixUtils.SaveSingleSetting("countrycode", "46"));
             }
             finally
             {
-                File.WriteAllText(ZenvaRixUtils.path, before);
+                File.WriteAllText(ZenvaRixUtils.settingsPath, before);
                 host.Run(ZenvaRixUtils.ReadSetting);
             }
         }
