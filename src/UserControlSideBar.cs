@@ -258,7 +258,7 @@ namespace ZenvaRix
                     data= reader.ReadToEnd();
                 }
                 // Any response body that contains this text counts as sent.
-                if (data.ToString().Contains("Message sent."))
+                if (data.Contains("Message sent."))
                 {
                     //gem en kopi af beskeden i en outlookmappe, hvis brugerens setting er defineret dertil.
                     if (Globals.ThisAddIn.saveLocation != null && Globals.ThisAddIn.saveLocation != "")
@@ -304,7 +304,7 @@ namespace ZenvaRix
                 else
                 {
                     
-                        string returnData = data.ToString();
+                        string returnData = data;
                         // The lowercased reply must equal this text exactly, including the
                         // trailing newline, to get the localized credentials message. Any other
                         // reply is shown as received.
@@ -314,7 +314,7 @@ namespace ZenvaRix
                         }
                         else
                         {
-                            returnData = data.ToString();
+                            returnData = data;
                         }
                         string errorMessage = ZenvaRix.Resources.strings.ErrorMessageSendFailed;
                         MessageBox.Show(string.Format("{0} {1}", errorMessage, returnData), Globals.ThisAddIn.messageHeader, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -429,8 +429,7 @@ namespace ZenvaRix
                 {
                     labelMessage.ForeColor = Color.Green;
                 }
-                string caption = ZenvaRix.Resources.strings.RemainingText;
-                labelMessage.Text = string.Format(" {0} : {1}", caption, remainingLength); 
+                labelMessage.Text = string.Format(" {0} : {1}", ZenvaRix.Resources.strings.RemainingText, remainingLength);
             }            
         }
         private void pictureBox_MouseEnter(object sender, EventArgs e)
@@ -479,7 +478,7 @@ namespace ZenvaRix
         }
         private void pictureBox_AddTemplate_Click(object sender, EventArgs e)
         {
-            var selectedTemplateMessageID = int.Parse(((FolderComboItem)comboBoxTemplate.SelectedItem).Key.ToString());
+            var selectedTemplateMessageID = int.Parse(((FolderComboItem)comboBoxTemplate.SelectedItem).Key);
             // For the placeholder ID -1 no template matches, so the form receives -1 with a null
             // name and a null message.
             FormTemplateMessage newTemplateMessageForm = new FormTemplateMessage(selectedTemplateMessageID, getTemplateMessageByID(selectedTemplateMessageID).TemplateMessageName, getTemplateMessageByID(selectedTemplateMessageID).Message);
@@ -524,7 +523,7 @@ namespace ZenvaRix
         #endregion
         private void comboBoxTemplate_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedTemplateMessageID = int.Parse(((FolderComboItem)comboBoxTemplate.SelectedItem).Key.ToString());
+            var selectedTemplateMessageID = int.Parse(((FolderComboItem)comboBoxTemplate.SelectedItem).Key);
             if (selectedTemplateMessageID == -1)
             {
                 textBoxText.Text = "";
@@ -631,12 +630,7 @@ namespace ZenvaRix
         /// </summary>
         private void ProcessContactFolder(Redemption.RDOFolder folder, ref List<recipient> _recipientList)
         {
-            string folderName = folder.Name;
-            int DefaultItemType = folder.DefaultItemType;
-            if (folder is Redemption.RDOFolder)
-            {
-                if (folder.DefaultItemType != 2) return; // olContactItem
-            }
+            if (folder.DefaultItemType != (int)Outlook.OlItemType.olContactItem) return;
             try
             {
                 foreach (object item in folder.Items)
@@ -893,8 +887,7 @@ namespace ZenvaRix
                 foreach (com.zenvarix.webservice.StandardMessageExtended standardMessages in webservice.GetStandardMessagesByUserNameAndPassword(Globals.ThisAddIn.AccountName, Globals.ThisAddIn.AccountPassword))
                 {
                     comboBoxTemplate.Items.Add(new FolderComboItem(standardMessages.Id.ToString(), standardMessages.StandardMessageName));
-                    TemplateMessage tmpTemplateMessage = new TemplateMessage { Message = standardMessages.StandardMessage, TemplateMessageName = standardMessages.StandardMessageName, TemplateMessageID = standardMessages.Id };
-                    templateMessages.Add(tmpTemplateMessage);
+                    templateMessages.Add(new TemplateMessage { Message = standardMessages.StandardMessage, TemplateMessageName = standardMessages.StandardMessageName, TemplateMessageID = standardMessages.Id });
                 }
             }
             catch (Exception ex)

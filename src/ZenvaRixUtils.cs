@@ -213,7 +213,6 @@ namespace ZenvaRix
           if (node != null) {
             node.InnerText = value.Trim();
           }
-          node = xmldoc.SelectSingleNode("/UserProfile/" + settingname);
           xmldoc.Save(settingsPath);
           return true;
         }
@@ -408,7 +407,7 @@ namespace ZenvaRix
     /// to count as one.
     /// </summary>
     public static List<string> RemoveDublicates(List<string> Phonenumbers) {
-      return (from phonenumber in Phonenumbers select phonenumber).Distinct().ToList();
+      return Phonenumbers.Distinct().ToList();
     }
 
     /// <summary>
