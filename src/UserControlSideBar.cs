@@ -312,10 +312,6 @@ namespace ZenvaRix
                         {
                             returnData = ZenvaRix.Resources.strings.ErrorMessageWrongUsernameOrPassword;
                         }
-                        else
-                        {
-                            returnData = data;
-                        }
                         string errorMessage = ZenvaRix.Resources.strings.ErrorMessageSendFailed;
                         MessageBox.Show(string.Format("{0} {1}", errorMessage, returnData), Globals.ThisAddIn.messageHeader, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     
